@@ -37,9 +37,14 @@ namespace Intuit.Spc.Foundations.Subsystem.OrchestrationUtil
 
         public override Boolean MoveNext()
         {
-            // This advances only the inner iterator and never sets the current item of this
-            // iterator.
-            return mIterator.MoveNext();
+            if (HasNext())
+            {
+                // The facade item is kept as the current item, so MoveNext callers read it from
+                // there.
+                mCurrentItem = Next();
+                return true;
+            }
+            return false;
         }
 
         public override void Remove()
